@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Runtime.Intrinsics;
-using System.Runtime.Intrinsics.X86;
 using System.Runtime.Versioning;
 using System.Security.Principal;
 using System.Windows.Forms;
