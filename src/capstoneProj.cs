@@ -28,6 +28,25 @@ namespace Capstone
         {
             public Bitmap TileImage { get; }
             public Color AverageColor { get; }
+
+            //Keep the tile image and the mean colour of its pixels
+            public TileDef(Bitmap tileImage)
+            {
+                TileImage = tileImage;
+                long red = 0, green = 0, blue = 0;
+                for (int x = 0; x < tileImage.Width; x++)
+                {
+                    for (int y = 0; y < tileImage.Height; y++)
+                    {
+                        Color pixel = tileImage.GetPixel(x, y);
+                        red += pixel.R;
+                        green += pixel.G;
+                        blue += pixel.B;
+                    }
+                }
+                long count = tileImage.Width * tileImage.Height;
+                AverageColor = Color.FromArgb((int)(red / count), (int)(green / count), (int)(blue / count));
+            }
         }
 
         //Initialise the Tile class necessary for defining a tile position
